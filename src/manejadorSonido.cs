@@ -1,0 +1,39 @@
+using UnityEngine;
+[System.Serializable]
+public partial class manejadorSonido : MonoBehaviour {
+	
+public	manejadorSonido(){
+}
+	
+	
+	public virtual void Start () 
+	{
+		
+	}
+	
+	public virtual void Update () 
+	{
+		bool si=true;
+		
+		// Each flag is cleared before playing, so one request plays its clip once even if another
+		// script sets it again later.
+		if(tocoBoton==si){
+			tocoBoton=false;
+			audio.PlayOneShot(sonidoRegalo);
+		}
+		
+		if(botonNoFunciona==si){
+			botonNoFunciona=false;
+			audio.PlayOneShot(sonidofallo);
+		}
+		
+		if(gritoTerror==si){
+			gritoTerror=false;
+			audio.PlayOneShot(grito);
+		}
+	}
+	
+	public virtual void Main () 
+	{
+	}
+}

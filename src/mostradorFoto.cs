@@ -1,0 +1,25 @@
+using UnityEngine;
+[System.Serializable]
+public partial class mostradorFoto : MonoBehaviour {
+public mostradorFoto(){
+}
+	
+	
+	
+	public virtual void Start () 
+	{
+		mostrarFoto=false;
+	}
+	
+	public virtual void Update () 
+	{	bool si=true;
+		// The flag is cleared at once so the photo is activated only on the frame after a request.
+		if(mostrarFoto==si){
+			mostrarFoto=false;
+			fotoMiedo.SetActiveRecursively(true);
+		}
+	}	
+	public virtual void Main () 
+	{
+	}
+}
