@@ -3,6 +3,11 @@ using UnityEngine;
 [System.Serializable]
 public partial class Gui : MonoBehaviour
 {
+	public GUISkin menuSkin;
+	public float areaWidth, areaHeight, contadorAparecer, aparecerEnSegundos;
+	public bool habilitoLogo;
+	public Texture2D logoEmpresa;
+	public string conReturnIrA;
  public Gui(){
 }
 

@@ -2,6 +2,12 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class MENUprincipalONGUI : MonoBehaviour {
+	public bool BotonPrendido, habilitoSalida;
+	public GUISkin menuSkin;
+	public float areaWidth, areaHeight, contadorFloat1;
+	public Texture2D acepto, skip;
+	public GameObject propaLeadbolt;
+	public string LuegoIrA;
 	public MENUprincipalONGUI(){
 		 BotonPrendido=true;
 		}

@@ -1,6 +1,11 @@
 using UnityEngine;
 [System.Serializable]
 public partial class botones : MonoBehaviour {
+	public int contador;
+	public bool boton1, boton2, boton3, boton4, boton7, botonSalir, unaVez, unaVez1;
+	public float contFloat, areaWidth, areaHeight;
+	public GUISkin menuSkin;
+	public Texture2D boton, cartel;
 public botones(){
 }
 	

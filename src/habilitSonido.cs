@@ -1,6 +1,7 @@
 using UnityEngine;
 [System.Serializable]
 public partial class habilitSonido : MonoBehaviour {
+	public static bool apagarSonido, prenderSonido;
 	
 public habilitSonido(){
 }

@@ -1,6 +1,8 @@
 using UnityEngine;
 [System.Serializable]
 public partial class manejadorSonido : MonoBehaviour {
+	public static bool tocoBoton, botonNoFunciona, gritoTerror;
+	public AudioClip sonidoRegalo, sonidofallo, grito;
 	
 public	manejadorSonido(){
 }

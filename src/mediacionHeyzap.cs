@@ -2,6 +2,9 @@ using UnityEngine;
 using Heyzap;
 [System.Serializable]
 public partial class mediacionHeyzap : MonoBehaviour {
+	public bool testeoPrendido, voyAusarVideo, dispararSiempreUnaVez;
+	public float tiempoFloat;
+	public static bool disparoPublicidadIntersticial, disparoMuestraVideo;
 public mediacionHeyzap(){
 }	
 	

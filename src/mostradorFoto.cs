@@ -1,6 +1,8 @@
 using UnityEngine;
 [System.Serializable]
 public partial class mostradorFoto : MonoBehaviour {
+	public static bool mostrarFoto;
+	public GameObject fotoMiedo;
 public mostradorFoto(){
 }
 	

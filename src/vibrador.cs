@@ -1,6 +1,7 @@
 using UnityEngine;
 [System.Serializable]
 public partial class vibrador : MonoBehaviour {
+	public static bool vibrar;
 	public vibrador(){
 	}
 	
