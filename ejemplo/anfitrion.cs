@@ -46,9 +46,9 @@ public static class anfitrion {
 		string linea;
 		while(s!=null && (linea=Console.ReadLine())!=null){
 			var p=linea.Split(' ',StringSplitOptions.RemoveEmptyEntries);
-			int cuadros=1;
 			if(p.Length==0)
 				continue;
+			int cuadros=1;
 			if(p[0]=="clic")
 				GUI.toque=new Vector3(float.Parse(p[1]),float.Parse(p[2]),0);
 			else if(p[0]=="esc")
