@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
 public static class anfitrion {
+	const float paso=0.02f; // seconds a frame
+
 	// Builds a scene with the values its inspector would give and calls Start; null when there is no such scene.
 	public static List<MonoBehaviour> escena(string nombre){
 		var s=new List<MonoBehaviour>();
@@ -27,7 +29,7 @@ public static class anfitrion {
 
 	// One frame of 0.02 seconds: every Update, then every OnGUI; the tap and the key last this frame only.
 	public static void cuadro(List<MonoBehaviour> s){
-		Time.deltaTime=0.02f;
+		Time.deltaTime=paso;
 		llamar(s,"Update");
 		llamar(s,"OnGUI");
 		GUI.toque=null;
@@ -54,7 +56,7 @@ public static class anfitrion {
 			else if(p[0]=="esc")
 				Input.pulsada=KeyCode.Escape;
 			else if(p[0]=="espera")
-				cuadros=(int)Math.Round(float.Parse(p[1])/0.02f);
+				cuadros=(int)Math.Round(float.Parse(p[1])/paso);
 			for(int i=0;i<cuadros && s!=null;i++){
 				cuadro(s);
 				if(Application.salir)
