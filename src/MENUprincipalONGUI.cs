@@ -23,7 +23,6 @@ public partial class MENUprincipalONGUI : MonoBehaviour {
 	public virtual void OnGUI(){	
 		
 	
-		bool si=true;
 		float Ancho=Screen.width/800.0f;
 		float Alto=Screen.height/480.0f;
 	//Tamanio aucho y alto	
@@ -39,7 +38,7 @@ public partial class MENUprincipalONGUI : MonoBehaviour {
 		wTasa-=Ancho*0.5f;
 		GUILayout.BeginArea(new Rect(wTasa,hTasa,areaWidth,areaHeight));	
 		
-		if(BotonPrendido==si){
+		if(BotonPrendido){
 			// Accepting stores 25, which Update sees on a later frame and then leaves for
 			// LuegoIrA.
 			if(GUI.Button(new Rect(400,120,acepto.width,acepto.height),acepto,GUIStyle.none)==true){

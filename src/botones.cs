@@ -20,7 +20,6 @@ public botones(){
 	}
 	
 	public virtual void OnGUI(){
-		bool si=true;
 		float Ancho=Screen.width/800.0f;
 		float Alto=Screen.height/480.0f;
 		//Tamanio aucho y alto	
@@ -38,7 +37,7 @@ public botones(){
 		
 		// Each tap moves the visible button 10 units right and hands over to the next flag, so
 		// boton1 to boton4 run strictly in order before boton7 turns on.
-		if(boton1==si){
+		if(boton1){
 			if(GUI.Button(new Rect(50,360,boton.width,boton.height),boton,GUIStyle.none)){
 				manejadorSonido.tocoBoton=true;
 				boton1=false;
@@ -47,7 +46,7 @@ public botones(){
 
 		}
 		
-		if(boton2==si){
+		if(boton2){
 			if(GUI.Button(new Rect(60,360,boton.width,boton.height),boton,GUIStyle.none)){
 				manejadorSonido.tocoBoton=true;
 				boton2=false;
@@ -55,7 +54,7 @@ public botones(){
 			}
 		}
 		
-		if(boton3==si){
+		if(boton3){
 			if(GUI.Button(new Rect(70,360,boton.width,boton.height),boton,GUIStyle.none)){
 				manejadorSonido.tocoBoton=true;
 				boton3=false;
@@ -63,7 +62,7 @@ public botones(){
 			}
 		}
 		
-		if(boton4==si){
+		if(boton4){
 			if(GUI.Button(new Rect(80,360,boton.width,boton.height),boton,GUIStyle.none)){
 				manejadorSonido.tocoBoton=true;
 				boton4=false;
@@ -73,7 +72,7 @@ public botones(){
 		
 		// With contador starting at 3, the final button only plays the failure sound three times
 		// before disappearing.
-		if(contador!=0 && boton7==si){
+		if(contador!=0 && boton7){
 
 			
 			if(GUI.Button(new Rect(400,150,boton.width,boton.height),boton,GUIStyle.none)){
@@ -88,7 +87,7 @@ public botones(){
 		
 		// Retry and Quit wait until contFloat reaches 3, which counts seconds only after contador
 		// hits zero.
-		if(botonSalir==si && contFloat>=3){
+		if(botonSalir && contFloat>=3){
 			if(GUI.Button(new Rect(600,400,100,50),"Quit")){
 				Application.Quit();
 			}

@@ -15,21 +15,20 @@ public	manejadorSonido(){
 	
 	public virtual void Update () 
 	{
-		bool si=true;
 		
 		// Each flag is cleared before playing, so one request plays its clip once even if another
 		// script sets it again later.
-		if(tocoBoton==si){
+		if(tocoBoton){
 			tocoBoton=false;
 			audio.PlayOneShot(sonidoRegalo);
 		}
 		
-		if(botonNoFunciona==si){
+		if(botonNoFunciona){
 			botonNoFunciona=false;
 			audio.PlayOneShot(sonidofallo);
 		}
 		
-		if(gritoTerror==si){
+		if(gritoTerror){
 			gritoTerror=false;
 			audio.PlayOneShot(grito);
 		}

@@ -14,9 +14,9 @@ public mostradorFoto(){
 	}
 	
 	public virtual void Update () 
-	{	bool si=true;
+	{
 		// The flag is cleared at once so the photo is activated only on the frame after a request.
-		if(mostrarFoto==si){
+		if(mostrarFoto){
 			mostrarFoto=false;
 			fotoMiedo.SetActiveRecursively(true);
 		}
