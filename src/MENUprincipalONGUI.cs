@@ -17,7 +17,6 @@ public partial class MENUprincipalONGUI : MonoBehaviour {
 		// The marker is reset to 15 on each start, so a 25 saved in an earlier session does not
 		// skip the menu at once.
 		PlayerPrefs.SetInt ("estadoP",15);	
-		GameObject Cubo=GameObject.Find("PropagLeadbolt");
 	}
 	
 	public virtual void OnGUI(){	

@@ -6,10 +6,8 @@ namespace UnityEngine {
 		public AudioSource audio=new AudioSource();
 	}
 	public class GameObject {
-		static List<GameObject> creados=new List<GameObject>();
 		public string name;
-		public GameObject(string nombre){ name=nombre; creados.Add(this); }
-		public static GameObject Find(string nombre){ return creados.Find(g => g.name==nombre); }
+		public GameObject(string nombre){ name=nombre; }
 		public void SetActiveRecursively(bool activo){ Console.WriteLine("SetActiveRecursively "+name+" "+activo); }
 	}
 	public class AudioSource {
